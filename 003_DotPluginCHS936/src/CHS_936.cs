@@ -7,7 +7,7 @@ namespace Dot.Plugin.CHS_936
         /// caller that writes to it changes the range for every later read.
         /// </summary>
         readonly byte[] firstBytes = { 0xA1, 0xF7 };
-        readonly byte[] secondBytes = { 0xA1, 0xFF };
+        readonly byte[] secondBytes = { 0xA1, 0xFE };
         const int codePage = 936;
         const string name = "简体中文(PRC GB2312)";
         const int bytesCount = 2;
