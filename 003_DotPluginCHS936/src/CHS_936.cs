@@ -22,13 +22,9 @@ namespace Dot.Plugin.CHS_936
         {
             get { return name; }
         }
-        /// <summary>
-        /// Returns the literal 2 rather than bytesCount, so editing that constant alone changes
-        /// nothing here.
-        /// </summary>
         public override int BytesCount
         {
-            get { return 2; }
+            get { return bytesCount; }
         }
         public override byte[] FirstBytes
         {
@@ -38,12 +34,9 @@ namespace Dot.Plugin.CHS_936
         {
             get { return secondBytes; }
         }
-        /// <summary>
-        /// Returns the literal 0xBC, not firstByte; change both together.
-        /// </summary>
         public override byte FirstByte
         {
-            get { return 0xBC; }
+            get { return firstByte; }
         }
         public override byte SecondByte
         {
