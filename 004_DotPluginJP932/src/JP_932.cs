@@ -49,16 +49,13 @@ namespace Dot.Plugin.JP_932
         {
             get { return secondBytes; }
         }
-        /// <summary>
-        /// 0x93 equals firstByte (147); keep the two in step.
-        /// </summary>
         public override byte FirstByte
         {
-            get { return 0x93; } // 147
+            get { return firstByte; }
         }
         public override byte SecondByte
         {
-            get { return 0xfa; } // 250
+            get { return secondByte; }
         }
     }
 }
